@@ -37,7 +37,7 @@ namespace Quanelio.Android
             };
             
             // The class name must match the Java plugin's package, or the call fails at runtime.
-            AndroidJavaClass helper = new AndroidJavaClass("com.quanelio.localnotification.Helper");
+            using AndroidJavaClass helper = new AndroidJavaClass("com.quanelio.localnotification.Helper");
             // Arguments are passed positionally, so their order and types must match the Java Add
             // signature; vibrate goes as an int, 1 for on and 0 for off.
             helper.CallStatic("Add",
@@ -46,7 +46,7 @@ namespace Quanelio.Android
         }
         public static void CancelAll()
         {
-            AndroidJavaClass helper = new AndroidJavaClass("com.quanelio.localnotification.Helper");
+            using AndroidJavaClass helper = new AndroidJavaClass("com.quanelio.localnotification.Helper");
             helper.CallStatic("CancelAll");
         }
     }
