@@ -27,7 +27,7 @@ namespace Quanelio.Android
             {
                 id = id,
                 channel = channel,
-                delay = System.Convert.ToInt64(delay.TotalMilliseconds),
+                delay = Convert.ToInt64(delay.TotalMilliseconds),
                 contentTitle = contentTitle,
                 contentText = contentText,
                 ticker = contentText,
